@@ -26,7 +26,7 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
                 $"System.Void {invoker}::.ctor(System.Reflection.MethodInfo)",
                 $"System.Object {invoker}::Invoke(System.Object,{operands})",
                 $"System.Object {invoker}::Invoke(System.Object)",
-            }.OrderBy(name => name);
+            }.OrderBy(name => name).ToList();
             var type = typeof(AotStubs);
             using var module = ModuleDefinition.ReadModule(type.Assembly.Location);
             var stubs = module.GetType(type.FullName).Methods.Where(m => m.Name.EndsWith(kind)).ToList();
@@ -39,7 +39,8 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
                     .Where(i => i.OpCode.OperandType == OperandType.InlineMethod)
                     .Select(i => ((MethodReference)i.Operand).FullName)
                     .Distinct()
-                    .OrderBy(name => name);
+                    .OrderBy(name => name)
+                    .ToList();
                 Assert.True(expected.SequenceEqual(references), stub.Name + ": " + string.Join("; ", references));
                 type.GetMethod(stub.Name).Invoke(null, null);
             }
