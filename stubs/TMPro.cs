@@ -1,5 +1,6 @@
-// Stand-in for the engine's TextMeshPro types, not the types: the twelve that AotStubs.3.cs
-// declares locals of, empty, so that they convert to bool and compare as UnityEngine.Object does.
+// Stand-in for the engine's TextMeshPro types, not the types: the twelve that
+// AotStubs.TypedTMProAndUI.cs declares locals of, empty, so that they convert to bool and compare
+// as UnityEngine.Object does.
 namespace TMPro
 {
     public class TMP_InputField : UnityEngine.Object

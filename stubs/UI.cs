@@ -1,5 +1,5 @@
-// Stand-in for the engine's UI types, not the types: the eight that AotStubs.3.cs declares locals
-// of, empty, so that they convert to bool and compare as UnityEngine.Object does.
+// Stand-in for the engine's UI types, not the types: the eight that AotStubs.TypedTMProAndUI.cs
+// declares locals of, empty, so that they convert to bool and compare as UnityEngine.Object does.
 namespace UnityEngine.UI
 {
     public class AspectRatioFitter : Object
