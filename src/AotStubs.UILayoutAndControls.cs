@@ -32,17 +32,17 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             // Creating StaticFunctionInvoker with exactly these type arguments makes the
             // ahead-of-time compiler build this closed generic type. A generic type closed over a
             // value type such as Boolean cannot be built at runtime in such a build. If any type
             // argument here drifts from the operand or result type of the reflective call, the
             // call has no compiled code to run.
-            instance0.Invoke(null, arg0, arg1);
+            invoker.Invoke(null, arg0, arg1);
             // This Invoke overload takes only the instance and no operands. It is referenced too
             // so that its code path is also compiled ahead of time. Keep it alongside the
             // two-operand call even though it looks redundant.
-            instance0.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -56,11 +56,11 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             // Operands are passed in the same order as the comparison above, after the null
             // instance.
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -74,14 +74,14 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             // This invoker has one operand plus the Boolean result. That makes it a different
             // generic instantiation from the two-operand one used for == and !=, so it must be
             // referenced here on its own.
-            instance0.Invoke(null, arg0);
+            invoker.Invoke(null, arg0);
             // As with the comparisons, the instance-only overload is kept compiled for the
             // one-operand invoker as well.
-            instance0.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -92,11 +92,11 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             // This is the same pattern as the first equality stub: static operator reference, then
             // both invoker overloads.
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -109,9 +109,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -121,9 +121,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -134,9 +134,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -147,9 +147,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -159,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -172,9 +172,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -185,9 +185,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -202,9 +202,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -215,9 +215,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -228,9 +228,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -240,9 +240,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -253,9 +253,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -266,9 +266,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -283,9 +283,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -296,9 +296,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -309,9 +309,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -321,9 +321,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -334,9 +334,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -347,9 +347,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -359,9 +359,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -372,9 +372,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -385,9 +385,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -402,9 +402,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -415,9 +415,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -428,9 +428,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -440,9 +440,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -453,9 +453,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -466,9 +466,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -482,9 +482,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -495,9 +495,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -508,9 +508,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -520,9 +520,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -533,9 +533,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -546,9 +546,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -558,9 +558,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -571,9 +571,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -584,9 +584,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -599,9 +599,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -612,9 +612,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -625,9 +625,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -637,9 +637,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -650,9 +650,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -663,9 +663,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -678,9 +678,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -691,9 +691,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -704,9 +704,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -716,9 +716,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -729,9 +729,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -742,9 +742,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -758,9 +758,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -771,9 +771,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 == arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -784,9 +784,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = arg0 != arg1;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0, arg1);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -800,9 +800,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool) arg0;
 
             // Invoke Methods
-            var instance0 = new StaticFunctionInvoker<Object, System.Boolean>(null);
-            instance0.Invoke(null, arg0);
-            instance0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
     }
 }
