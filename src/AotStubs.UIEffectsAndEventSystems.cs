@@ -17,7 +17,7 @@ public partial class AotStubs
             // The operator is written out on locals so the stripper sees a direct call to the
             // engine's equality operator on Object. Both sides are default, which is null; the
             // comparison is never meant to produce a useful value.
-            Object o1 = default; Object o2 = default; var v = o1 == o2;
+            Object o1 = default; Object o2 = default; _ = o1 == o2;
             // Constructing the invoker with these exact type arguments forces the closed generic
             // type for two Object arguments and a bool result to exist in the build. The null
             // passed in is only there to satisfy the constructor signature.
@@ -40,7 +40,7 @@ public partial class AotStubs
         {
             // The != written here is the call the stripper must keep; the null operands are
             // irrelevant because this method only exists to be compiled.
-            Object o1 = default; Object o2 = default; var v = o1 != o2;
+            Object o1 = default; Object o2 = default; _ = o1 != o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
@@ -53,7 +53,7 @@ public partial class AotStubs
         {
             // The explicit cast names the operator so it is referenced from code; it binds to the
             // engine's conversion on Object, not to a reference null check.
-            Object o = default; var v = (bool)o;
+            Object o = default; _ = (bool)o;
             // The single-argument invoker is a different closed generic from the two-argument one,
             // so it needs its own instantiation.
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
@@ -64,56 +64,56 @@ public partial class AotStubs
         }
     [Preserve] public static void UnityEngine_UI_Outline_op_Equality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 == o2;
+            Object o1 = default; Object o2 = default; _ = o1 == o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_UI_Outline_op_Inequality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 != o2;
+            Object o1 = default; Object o2 = default; _ = o1 != o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
         {
-            Object o = default; var v = (bool)o;
+            Object o = default; _ = (bool)o;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_UI_PositionAsUV1_op_Equality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 == o2;
+            Object o1 = default; Object o2 = default; _ = o1 == o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_UI_PositionAsUV1_op_Inequality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 != o2;
+            Object o1 = default; Object o2 = default; _ = o1 != o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_UI_Shadow_op_Implicit()
         {
-            Object o = default; var v = (bool)o;
+            Object o = default; _ = (bool)o;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_UI_Shadow_op_Equality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 == o2;
+            Object o1 = default; Object o2 = default; _ = o1 == o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_UI_Shadow_op_Inequality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 != o2;
+            Object o1 = default; Object o2 = default; _ = o1 != o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
@@ -125,42 +125,42 @@ public partial class AotStubs
     /// </summary>
     [Preserve] public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
         {
-            Object o = default; var v = (bool)o;
+            Object o = default; _ = (bool)o;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_UIElements_PanelEventHandler_op_Equality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 == o2;
+            Object o1 = default; Object o2 = default; _ = o1 == o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_UIElements_PanelEventHandler_op_Inequality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 != o2;
+            Object o1 = default; Object o2 = default; _ = o1 != o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
         {
-            Object o = default; var v = (bool)o;
+            Object o = default; _ = (bool)o;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_UIElements_PanelRaycaster_op_Equality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 == o2;
+            Object o1 = default; Object o2 = default; _ = o1 == o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_UIElements_PanelRaycaster_op_Inequality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 != o2;
+            Object o1 = default; Object o2 = default; _ = o1 != o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
@@ -172,126 +172,126 @@ public partial class AotStubs
     /// </summary>
     [Preserve] public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
         {
-            Object o = default; var v = (bool)o;
+            Object o = default; _ = (bool)o;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_EventSystem_op_Equality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 == o2;
+            Object o1 = default; Object o2 = default; _ = o1 == o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_EventSystem_op_Inequality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 != o2;
+            Object o1 = default; Object o2 = default; _ = o1 != o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
         {
-            Object o = default; var v = (bool)o;
+            Object o = default; _ = (bool)o;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_EventTrigger_op_Equality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 == o2;
+            Object o1 = default; Object o2 = default; _ = o1 == o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_EventTrigger_op_Inequality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 != o2;
+            Object o1 = default; Object o2 = default; _ = o1 != o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
         {
-            Object o = default; var v = (bool)o;
+            Object o = default; _ = (bool)o;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_BaseInput_op_Equality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 == o2;
+            Object o1 = default; Object o2 = default; _ = o1 == o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_BaseInput_op_Inequality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 != o2;
+            Object o1 = default; Object o2 = default; _ = o1 != o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
         {
-            Object o = default; var v = (bool)o;
+            Object o = default; _ = (bool)o;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_BaseInputModule_op_Equality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 == o2;
+            Object o1 = default; Object o2 = default; _ = o1 == o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_BaseInputModule_op_Inequality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 != o2;
+            Object o1 = default; Object o2 = default; _ = o1 != o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
         {
-            Object o = default; var v = (bool)o;
+            Object o = default; _ = (bool)o;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_PointerInputModule_op_Equality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 == o2;
+            Object o1 = default; Object o2 = default; _ = o1 == o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_PointerInputModule_op_Inequality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 != o2;
+            Object o1 = default; Object o2 = default; _ = o1 != o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
         {
-            Object o = default; var v = (bool)o;
+            Object o = default; _ = (bool)o;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_StandaloneInputModule_op_Equality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 == o2;
+            Object o1 = default; Object o2 = default; _ = o1 == o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_StandaloneInputModule_op_Inequality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 != o2;
+            Object o1 = default; Object o2 = default; _ = o1 != o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
@@ -303,63 +303,63 @@ public partial class AotStubs
     /// </summary>
     [Preserve] public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
         {
-            Object o = default; var v = (bool)o;
+            Object o = default; _ = (bool)o;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_BaseRaycaster_op_Equality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 == o2;
+            Object o1 = default; Object o2 = default; _ = o1 == o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_BaseRaycaster_op_Inequality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 != o2;
+            Object o1 = default; Object o2 = default; _ = o1 != o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
         {
-            Object o = default; var v = (bool)o;
+            Object o = default; _ = (bool)o;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Equality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 == o2;
+            Object o1 = default; Object o2 = default; _ = o1 == o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Inequality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 != o2;
+            Object o1 = default; Object o2 = default; _ = o1 != o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
         {
-            Object o = default; var v = (bool)o;
+            Object o = default; _ = (bool)o;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Equality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 == o2;
+            Object o1 = default; Object o2 = default; _ = o1 == o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Inequality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 != o2;
+            Object o1 = default; Object o2 = default; _ = o1 != o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
@@ -370,21 +370,21 @@ public partial class AotStubs
     /// </summary>
     [Preserve] public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit()
         {
-            Object o = default; var v = (bool)o;
+            Object o = default; _ = (bool)o;
             var invoker = new StaticFunctionInvoker<Object, bool>(null);
             invoker.Invoke(null, o);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_UIBehaviour_op_Equality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 == o2;
+            Object o1 = default; Object o2 = default; _ = o1 == o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);
         }
     [Preserve] public static void UnityEngine_EventSystems_UIBehaviour_op_Inequality()
         {
-            Object o1 = default; Object o2 = default; var v = o1 != o2;
+            Object o1 = default; Object o2 = default; _ = o1 != o2;
             var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             invoker.Invoke(null, o1, o2);
             invoker.Invoke(null);

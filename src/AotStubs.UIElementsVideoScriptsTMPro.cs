@@ -23,9 +23,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			// The comparison is written out so that UnityEngine.Object's != operator is referenced
-			// from compiled code. Unity's operator treats two null operands as equal, so result is
+			// from compiled code. Unity's operator treats two null operands as equal, so != gives
 			// false here.
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			// The type arguments are UnityEngine.Object, not StyleSheet. The operator's parameters
 			// are declared as UnityEngine.Object, and the invoker's generic arguments have to
@@ -49,7 +49,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			// The cast is spelled out so that the conversion operator itself is referenced, not a
 			// plain reference check. Converting null gives false.
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			// The last type argument of StaticFunctionInvoker is the return type:
 			// UnityEngine.Object in, System.Boolean out.
@@ -69,9 +69,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			// Two nulls compare equal under Unity's operator, so result is true. Together with the
+			// Two nulls compare equal under Unity's operator, so == gives true. Together with the
 			// != stub, both outcomes of the pair are covered.
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -83,7 +83,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -98,7 +98,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
@@ -110,7 +110,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -122,7 +122,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -133,7 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
@@ -145,7 +145,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -157,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -168,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_VectorImage_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
@@ -180,7 +180,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -192,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -208,7 +208,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_WheelCollider_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
@@ -220,7 +220,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -232,7 +232,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -247,7 +247,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Video_VideoClip_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
@@ -259,7 +259,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -271,7 +271,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -282,7 +282,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Video_VideoPlayer_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
@@ -294,7 +294,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -306,7 +306,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -317,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_WindZone_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
@@ -329,7 +329,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -341,7 +341,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -360,7 +360,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// CameraController and compiles even if that type is renamed. Only the method name
 			// would go stale.
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
@@ -372,7 +372,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -384,7 +384,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -395,7 +395,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void GameController_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
@@ -407,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -419,7 +419,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -430,7 +430,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void PlayerController_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
@@ -442,7 +442,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -454,7 +454,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -465,7 +465,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Rotator_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
@@ -477,7 +477,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -505,7 +505,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TextContainer_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
@@ -517,7 +517,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -529,7 +529,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -540,7 +540,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TextMeshPro_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
@@ -552,7 +552,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -564,7 +564,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -575,7 +575,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TextMeshProUGUI_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
@@ -587,7 +587,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -599,7 +599,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -614,7 +614,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Asset_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
@@ -626,7 +626,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -638,7 +638,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -649,7 +649,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_ColorGradient_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
@@ -661,7 +661,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -673,7 +673,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -684,7 +684,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Dropdown_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
@@ -696,7 +696,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -708,7 +708,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -723,7 +723,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_FontAsset_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var result = (System.Boolean) arg0;
+			_ = (System.Boolean) arg0;
 			
 			StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0);
@@ -735,7 +735,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 == arg1;
+			_ = arg0 == arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
@@ -747,7 +747,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var result = arg0 != arg1;
+			_ = arg0 != arg1;
 			
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
 			invoker.Invoke(null, arg0, arg1);
