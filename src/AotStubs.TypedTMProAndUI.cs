@@ -104,7 +104,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         /// <summary>
-        /// The validator type gets the same three stubs as the components. The shown code treats it
+        /// The validator type gets the same three stubs as the components. Its stubs treat it
         /// the same way: it converts to bool and compares against UnityEngine.Object.
         /// </summary>
         [Preserve]
@@ -140,7 +140,7 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         /// <summary>
-        /// The importer window gets the same existence and equality stubs. The shown code relies
+        /// The importer window gets the same existence and equality stubs. They rely
         /// only on its conversion to bool and its comparison with UnityEngine.Object.
         /// </summary>
         [Preserve]
